@@ -8,6 +8,7 @@ public class AdmobAdHelper : MonoBehaviour
 	static bool _admobLoaded;
 	static bool _instanceFound;
 	static AdmobAdHelper _instance;
+	private Action interstitialCallback;
 
 	public static AdmobAdHelper Instance
 	{
@@ -28,11 +29,13 @@ public class AdmobAdHelper : MonoBehaviour
 		
 	public static void Init()
 	{
+		Instance.PreloadInterstitialAd();
 	}
 
 	// -------------------------- Interstitial ------------------------------------
 	public static void LoadInterstitialAd(Action onComplete)
 	{
+		Instance.StartCoroutine(Instance.WaitInterstitial(3f, onComplete));
 	}
 	
 	private void Awake()
@@ -40,9 +43,15 @@ public class AdmobAdHelper : MonoBehaviour
 	}
 	private void OnEnable()
 	{
+		Admob.interstitialReceived += OnReceiveAdInterstitial;
+		Admob.interstitialFailed += OnFailedToInterstitial;
+		Admob.interstitialDismissed += OnDismissInterstitial;
 	}
 	private void OnDisable()
 	{
+		Admob.interstitialReceived -= OnReceiveAdInterstitial;
+		Admob.interstitialFailed -= OnFailedToInterstitial;
+		Admob.interstitialDismissed -= OnDismissInterstitial;
 	}
 
 	private void OnFailedToInterstitial(string err)
@@ -64,24 +73,44 @@ public class AdmobAdHelper : MonoBehaviour
 	private void OnInterstitialEnd()
 	{
 		Log("Interstitial end");
+		Action onComplete = interstitialCallback;
+		interstitialCallback = null;
+		if(onComplete != null)
+		{
+			onComplete();
+		}
 	}
 	
 	private void PreloadInterstitialAd()
 	{
+		Admob.RequestInterstitial();
 	}
 	
 	private void ShowInterstitialAd(Action onComplete)
 	{
-		// The callback runs at once because nothing is shown.
-		onComplete();
+		if(!Admob.IsInterstitialReady)
+		{
+			// The callback runs at once because nothing is shown.
+			onComplete();
+			return;
+		}
+		interstitialCallback = onComplete;
+		Admob.ShowInterstitial();
 	}
 	
 	private IEnumerator WaitInterstitial(float timeout, Action onComplete)
 	{
-		// Waits one frame before the callback; timeout is not used.
-		yield return null;
+		if(!Admob.IsInterstitialReady)
+		{
+			PreloadInterstitialAd();
+		}
+		float end = Time.realtimeSinceStartup + timeout;
+		while(!Admob.IsInterstitialReady && Time.realtimeSinceStartup < end)
+		{
+			yield return null;
+		}
 		
-		onComplete();
+		ShowInterstitialAd(onComplete);
 	}
 
 	private void Log (string message)
